@@ -34,8 +34,6 @@ namespace MDLocationDictionary
                 new DataGridViewColumnSettings() { ColumnName = "LocationNameRu", ColumnHeaderText = "Название (рус. яз.)", ColumnWidth = 250, Visible = true },
                 new DataGridViewColumnSettings() { ColumnName = "LocationNameRuAdopt", ColumnHeaderText = "Название (адапт. рус. яз.)", ColumnWidth = 250, Visible = true }
             };
-            
-            DoDefaultActions();
         }
 
         private void ColumnDropDownMenuItemClick(object sender, EventArgs e)
@@ -52,9 +50,9 @@ namespace MDLocationDictionary
             AvailableLocationEmbeddedLanguages = Locations.GetAvailableLocationEmbeddedLanguages();
             AvailableRegionEmbeddedLanguages = Locations.GetAvailableRegionEmbeddedLanguages();
 
-            this.comboBoxLocationsListRegionLng.DataSource = this.AvailableRegionEmbeddedLanguages;
             this.comboBoxLocationsListRegionLng.DisplayMember = "LanguageName";
             this.comboBoxLocationsListRegionLng.ValueMember = "Id";
+            this.comboBoxLocationsListRegionLng.DataSource = this.AvailableRegionEmbeddedLanguages;
 
             /* загружаем список регионов */
             int lng_id = Convert.ToInt32(this.comboBoxLocationsListLocationNameLng.SelectedValue);
@@ -78,6 +76,19 @@ namespace MDLocationDictionary
             ColumnSettings = Locations.GetDataGridColumns(this.dataGridViewLocationsList);
             this.tools.ViewTools.ChangeDataGridViewColumnSettings(this.dataGridViewLocationsList, results_columns_settings);
             this.statusBarPanelLocationsListItemsCount.Text = AvailableLocations.Rows.Count.ToString();
+
+            /* меню видимости колонок таблицы результатов */
+            this.dataGridViewLocationsList.ContextMenuStrip = new ContextMenuStrip();
+            /* под Mono постоянная перерисовка таблицы (RowPrePaint) не дает меню отрисоваться самому */
+            this.dataGridViewLocationsList.ContextMenuStrip.Opened += (sender, e) => ((ContextMenuStrip)sender).Refresh();
+            foreach (ColumnSettings column in ColumnSettings)
+            {
+                ToolStripMenuItem item = new ToolStripMenuItem(this.dataGridViewLocationsList.Columns[column.ColumnName].HeaderText);
+                item.Tag = column.ColumnName;
+                item.Checked = column.Visible;
+                item.Click += ColumnDropDownMenuItemClick;
+                this.dataGridViewLocationsList.ContextMenuStrip.Items.Add(item);
+            }
         }
 
         private string GetRegionColumnByLng(int lng_id)
@@ -90,6 +101,8 @@ namespace MDLocationDictionary
                     return "name_en";
                 case 3:
                     return "name_ru";
+                case 4:
+                    return "name_ru_adopt";
                 default:
                     break;
             }
@@ -242,7 +255,7 @@ namespace MDLocationDictionary
 
         private void FormLocationsList_Load(object sender, EventArgs e)
         {
-
+            DoDefaultActions();
         }
 
         private void comboBoxLocationsListLocationType_SelectedIndexChanged(object sender, EventArgs e)
