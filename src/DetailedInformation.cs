@@ -156,7 +156,9 @@ namespace MDLocationDictionary
         private void dataGridViewIdioticNames_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             var DataGridView = ((DataGridView)sender);
-            DataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value = (e.RowIndex + 1).ToString();
+            // номер ставится только при его изменении: иначе таблица перерисовывается без конца
+            if (!(e.RowIndex + 1).ToString().Equals(DataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value))
+                DataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value = (e.RowIndex + 1).ToString();
         }
 
         protected override void Dispose(bool disposing)

@@ -41,6 +41,8 @@ namespace MDLocationDictionary
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
             item.Checked = !item.Checked;
             this.dataGridViewLocationsList.Columns[item.Tag.ToString()].Visible = item.Checked;
+            /* выбор сохраняется в настройках колонок, иначе поиск снова показывает скрытую колонку */
+            this.results_columns_settings.Find(column => column.ColumnName == item.Tag.ToString()).Visible = item.Checked;
         }
 
         private void DoDefaultActions()
@@ -79,8 +81,6 @@ namespace MDLocationDictionary
 
             /* меню видимости колонок таблицы результатов */
             this.dataGridViewLocationsList.ContextMenuStrip = new ContextMenuStrip();
-            /* под Mono постоянная перерисовка таблицы (RowPrePaint) не дает меню отрисоваться самому */
-            this.dataGridViewLocationsList.ContextMenuStrip.Opened += (sender, e) => ((ContextMenuStrip)sender).Refresh();
             foreach (ColumnSettings column in ColumnSettings)
             {
                 ToolStripMenuItem item = new ToolStripMenuItem(this.dataGridViewLocationsList.Columns[column.ColumnName].HeaderText);
@@ -288,7 +288,9 @@ namespace MDLocationDictionary
 
         private void dataGridViewLocationsList_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            (sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrLocationsList"].Value = (e.RowIndex + 1).ToString();
+            // номер ставится только при его изменении: иначе таблица перерисовывается без конца
+            if (!(e.RowIndex + 1).ToString().Equals((sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrLocationsList"].Value))
+                (sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrLocationsList"].Value = (e.RowIndex + 1).ToString();
         }
 
         private void comboBoxLocationsListRegionLng_SelectedIndexChanged(object sender, EventArgs e)

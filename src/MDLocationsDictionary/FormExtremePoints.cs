@@ -141,7 +141,9 @@ namespace MDLocationDictionary
 
 		void dataGridViewExtremePoints_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
 		{
-			(sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNr"].Value = (e.RowIndex + 1).ToString();
+			// номер ставится только при его изменении: иначе таблица перерисовывается без конца
+			if (!(e.RowIndex + 1).ToString().Equals((sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNr"].Value))
+				(sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNr"].Value = (e.RowIndex + 1).ToString();
 		}
 	}
 }

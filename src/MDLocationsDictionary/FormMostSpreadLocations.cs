@@ -105,7 +105,9 @@ namespace MDLocationDictionary
 
 		void dataGridViewMostSpreadLocations_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
 		{
-			(sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrMostSpreadLocations"].Value = (e.RowIndex + 1).ToString();
+			// номер ставится только при его изменении: иначе таблица перерисовывается без конца
+			if (!(e.RowIndex + 1).ToString().Equals((sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrMostSpreadLocations"].Value))
+				(sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrMostSpreadLocations"].Value = (e.RowIndex + 1).ToString();
 		}
 
 		void FormMostSpreadLocations_FormClosing(object sender, FormClosingEventArgs e)

@@ -362,7 +362,9 @@ namespace MDLocationDictionary
 
         private void dataGridViewRegions_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            (sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrRegions"].Value = (e.RowIndex + 1).ToString();
+            // номер ставится только при его изменении: иначе таблица перерисовывается без конца
+            if (!(e.RowIndex + 1).ToString().Equals((sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrRegions"].Value))
+                (sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrRegions"].Value = (e.RowIndex + 1).ToString();
         }
 
         private void buttonSearchRegions_Click(object sender, EventArgs e)

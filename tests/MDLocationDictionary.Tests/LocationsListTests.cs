@@ -92,6 +92,9 @@ namespace MDLocationDictionary.Tests
                 Assert.False(grid.Columns["LocationPostalCode"].Visible);
                 Assert.False(item.Checked);
 
+                Search(form);
+                Assert.False(grid.Columns["LocationPostalCode"].Visible);
+
                 item.PerformClick();
                 Assert.True(grid.Columns["LocationPostalCode"].Visible);
             }

@@ -70,5 +70,25 @@ namespace MDLocationDictionary.Tests
                     Windows.Column(grid, "LocationNameRo").Select(name => name.Split(' ')[0]).ToArray());
             }
         }
+
+        [Theory]
+        [InlineData("toolStripMenuItemMainLocationsList", "dataGridViewLocationsList")]
+        [InlineData("toolStripMenuItemMainRegionsList", "dataGridViewRegions")]
+        [InlineData("toolStripMenuItemMainExtremePoints", "dataGridViewExtremePoints")]
+        [InlineData("toolStripMenuItemMainMostSpreadLocations", "dataGridViewMostSpreadLocations")]
+        [InlineData("toolStripMenuItemMainIdioticNames", "dataGridViewIdioticNames")]
+        public void RowNumbersAreSetOnceAndDoNotRepaintTheGridAgain(string menuItemName, string gridName)
+        {
+            using (Form form = Windows.Open<Form>(menuItemName))
+            {
+                DataGridView grid = Windows.Find<DataGridView>(form, gridName);
+                grid.Refresh();
+                int changes = 0;
+                grid.CellValueChanged += (sender, e) => changes++;
+                grid.Refresh();
+                Assert.Equal(0, changes);
+                Assert.Equal("1", grid.Rows[0].Cells[0].Value);
+            }
+        }
     }
 }
