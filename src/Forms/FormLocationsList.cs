@@ -288,7 +288,7 @@ namespace MDLocationDictionary
 
         private void dataGridViewLocationsList_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            // номер ставится только при его изменении: иначе таблица перерисовывается без конца
+            /* номер ставится только при его изменении: иначе таблица перерисовывается без конца */
             if (!(e.RowIndex + 1).ToString().Equals((sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrLocationsList"].Value))
                 (sender as DataGridView).Rows[e.RowIndex].Cells["ColumnNrLocationsList"].Value = (e.RowIndex + 1).ToString();
         }
