@@ -34,7 +34,7 @@ namespace MDLocationDictionary
 			this.tableLayoutPanelExtremePoints = new System.Windows.Forms.TableLayoutPanel();
 			this.dataGridViewExtremePoints = new System.Windows.Forms.DataGridView();
 			this.ColumnNr = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.labelLocationsListResult = new System.Windows.Forms.Label();
+			this.labelExtremePointsResult = new System.Windows.Forms.Label();
 			this.statusBarExtremePoints = new System.Windows.Forms.StatusBar();
 			this.statusBarPanelExtremePoints = new System.Windows.Forms.StatusBarPanel();
 			this.statusBarPanelExtremePointsCount = new System.Windows.Forms.StatusBarPanel();
@@ -49,7 +49,7 @@ namespace MDLocationDictionary
 			this.tableLayoutPanelExtremePoints.ColumnCount = 1;
 			this.tableLayoutPanelExtremePoints.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
 			this.tableLayoutPanelExtremePoints.Controls.Add(this.dataGridViewExtremePoints, 0, 1);
-			this.tableLayoutPanelExtremePoints.Controls.Add(this.labelLocationsListResult, 0, 0);
+			this.tableLayoutPanelExtremePoints.Controls.Add(this.labelExtremePointsResult, 0, 0);
 			this.tableLayoutPanelExtremePoints.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tableLayoutPanelExtremePoints.Location = new System.Drawing.Point(0, 0);
 			this.tableLayoutPanelExtremePoints.Name = "tableLayoutPanelExtremePoints";
@@ -80,16 +80,16 @@ namespace MDLocationDictionary
 			this.ColumnNr.Name = "ColumnNr";
 			this.ColumnNr.Width = 40;
 			// 
-			// labelLocationsListResult
+			// labelExtremePointsResult
 			// 
-			this.labelLocationsListResult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-			this.labelLocationsListResult.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.labelLocationsListResult.Location = new System.Drawing.Point(3, 0);
-			this.labelLocationsListResult.Name = "labelLocationsListResult";
-			this.labelLocationsListResult.Size = new System.Drawing.Size(778, 30);
-			this.labelLocationsListResult.TabIndex = 2;
-			this.labelLocationsListResult.Text = "Список крайних точек";
-			this.labelLocationsListResult.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelExtremePointsResult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+			this.labelExtremePointsResult.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.labelExtremePointsResult.Location = new System.Drawing.Point(3, 0);
+			this.labelExtremePointsResult.Name = "labelExtremePointsResult";
+			this.labelExtremePointsResult.Size = new System.Drawing.Size(778, 30);
+			this.labelExtremePointsResult.TabIndex = 2;
+			this.labelExtremePointsResult.Text = "Список крайних точек";
+			this.labelExtremePointsResult.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// statusBarExtremePoints
 			// 
@@ -144,7 +144,7 @@ namespace MDLocationDictionary
 		private System.Windows.Forms.StatusBar statusBarExtremePoints;
 		private System.Windows.Forms.StatusBarPanel statusBarPanelExtremePoints;
 		private System.Windows.Forms.StatusBarPanel statusBarPanelExtremePointsCount;
-		private System.Windows.Forms.Label labelLocationsListResult;
+		private System.Windows.Forms.Label labelExtremePointsResult;
 		private System.Windows.Forms.DataGridView dataGridViewExtremePoints;
 		private System.Windows.Forms.DataGridViewTextBoxColumn ColumnNr;
 	}

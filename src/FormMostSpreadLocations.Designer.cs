@@ -34,13 +34,13 @@ namespace MDLocationDictionary
 			this.statusBarMostSpreadLocations = new System.Windows.Forms.StatusBar();
 			this.statusBarPanelMostSpreadLocations = new System.Windows.Forms.StatusBarPanel();
 			this.statusBarPanelMostSpreadLocationsCount = new System.Windows.Forms.StatusBarPanel();
-			this.tableLayoutPanelExtremePoints = new System.Windows.Forms.TableLayoutPanel();
+			this.tableLayoutPanelMostSpreadLocations = new System.Windows.Forms.TableLayoutPanel();
 			this.dataGridViewMostSpreadLocations = new System.Windows.Forms.DataGridView();
 			this.ColumnNrMostSpreadLocations = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.labelMostSpreadLocations = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelMostSpreadLocations)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelMostSpreadLocationsCount)).BeginInit();
-			this.tableLayoutPanelExtremePoints.SuspendLayout();
+			this.tableLayoutPanelMostSpreadLocations.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewMostSpreadLocations)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -69,20 +69,20 @@ namespace MDLocationDictionary
 			this.statusBarPanelMostSpreadLocationsCount.Text = "0";
 			this.statusBarPanelMostSpreadLocationsCount.Width = 40;
 			// 
-			// tableLayoutPanelExtremePoints
+			// tableLayoutPanelMostSpreadLocations
 			// 
-			this.tableLayoutPanelExtremePoints.ColumnCount = 1;
-			this.tableLayoutPanelExtremePoints.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-			this.tableLayoutPanelExtremePoints.Controls.Add(this.dataGridViewMostSpreadLocations, 0, 1);
-			this.tableLayoutPanelExtremePoints.Controls.Add(this.labelMostSpreadLocations, 0, 0);
-			this.tableLayoutPanelExtremePoints.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.tableLayoutPanelExtremePoints.Location = new System.Drawing.Point(0, 0);
-			this.tableLayoutPanelExtremePoints.Name = "tableLayoutPanelExtremePoints";
-			this.tableLayoutPanelExtremePoints.RowCount = 2;
-			this.tableLayoutPanelExtremePoints.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-			this.tableLayoutPanelExtremePoints.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-			this.tableLayoutPanelExtremePoints.Size = new System.Drawing.Size(784, 540);
-			this.tableLayoutPanelExtremePoints.TabIndex = 5;
+			this.tableLayoutPanelMostSpreadLocations.ColumnCount = 1;
+			this.tableLayoutPanelMostSpreadLocations.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+			this.tableLayoutPanelMostSpreadLocations.Controls.Add(this.dataGridViewMostSpreadLocations, 0, 1);
+			this.tableLayoutPanelMostSpreadLocations.Controls.Add(this.labelMostSpreadLocations, 0, 0);
+			this.tableLayoutPanelMostSpreadLocations.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tableLayoutPanelMostSpreadLocations.Location = new System.Drawing.Point(0, 0);
+			this.tableLayoutPanelMostSpreadLocations.Name = "tableLayoutPanelMostSpreadLocations";
+			this.tableLayoutPanelMostSpreadLocations.RowCount = 2;
+			this.tableLayoutPanelMostSpreadLocations.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+			this.tableLayoutPanelMostSpreadLocations.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+			this.tableLayoutPanelMostSpreadLocations.Size = new System.Drawing.Size(784, 540);
+			this.tableLayoutPanelMostSpreadLocations.TabIndex = 5;
 			// 
 			// dataGridViewMostSpreadLocations
 			// 
@@ -120,7 +120,7 @@ namespace MDLocationDictionary
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(784, 562);
-			this.Controls.Add(this.tableLayoutPanelExtremePoints);
+			this.Controls.Add(this.tableLayoutPanelMostSpreadLocations);
 			this.Controls.Add(this.statusBarMostSpreadLocations);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MinimumSize = new System.Drawing.Size(800, 600);
@@ -131,7 +131,7 @@ namespace MDLocationDictionary
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMostSpreadLocations_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelMostSpreadLocations)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelMostSpreadLocationsCount)).EndInit();
-			this.tableLayoutPanelExtremePoints.ResumeLayout(false);
+			this.tableLayoutPanelMostSpreadLocations.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewMostSpreadLocations)).EndInit();
 			this.ResumeLayout(false);
 
@@ -142,7 +142,7 @@ namespace MDLocationDictionary
 		private System.Windows.Forms.StatusBar statusBarMostSpreadLocations;
 		private System.Windows.Forms.StatusBarPanel statusBarPanelMostSpreadLocations;
 		private System.Windows.Forms.StatusBarPanel statusBarPanelMostSpreadLocationsCount;
-		private System.Windows.Forms.TableLayoutPanel tableLayoutPanelExtremePoints;
+		private System.Windows.Forms.TableLayoutPanel tableLayoutPanelMostSpreadLocations;
 		private System.Windows.Forms.DataGridView dataGridViewMostSpreadLocations;
 		private System.Windows.Forms.Label labelMostSpreadLocations;
 		private System.Windows.Forms.DataGridViewTextBoxColumn ColumnNrMostSpreadLocations;

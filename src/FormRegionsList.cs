@@ -285,7 +285,7 @@ namespace MDLocationDictionary
         {
             availableRegionTypes = Locations.GetAvailableRegionTypes();
             // получение региона из выпадающего списка для отображения
-            this.comboBoxRegionType.DisplayMember = "TypeNAme";
+            this.comboBoxRegionType.DisplayMember = "TypeName";
             // получение региона из выпадающего списка по идентификатору
             this.comboBoxRegionType.ValueMember = "Id";
             // присваивание источника данных
