@@ -91,7 +91,7 @@ namespace MDLocationDictionary
             }
         }
 
-        private string GetRegionColumnByLng(int lng_id)
+        private string GetNameColumnByLng(int lng_id)
         {
             switch (lng_id)
             {
@@ -110,10 +110,10 @@ namespace MDLocationDictionary
             return "name_en";
         }
 
-        private string GetRegionType(int lng_id, int RegionType)
+        private string GetRegionType(int lng_id, int region_type)
         {
             string key = "";
-            switch (RegionType)
+            switch (region_type)
             {
                 case 1:
                     key += "Region";
@@ -152,7 +152,7 @@ namespace MDLocationDictionary
 
         private DataTable GetRegions(int lng_id)
         {
-            DataTable RegionsDT = this.SQLite.Fetch(string.Format("SELECT id, {0} || ' (' || (CASE WHEN region_type=1 THEN '{1}' WHEN region_type=2 THEN '{2}' WHEN region_type=3 THEN '{3}' WHEN region_type=4 THEN '{4}' END) || ')' as region_name FROM regions ORDER BY {0}", GetRegionColumnByLng(lng_id), GetRegionType(lng_id, 1), GetRegionType(lng_id, 2), GetRegionType(lng_id, 3), GetRegionType(lng_id, 4)));
+            DataTable RegionsDT = this.SQLite.Fetch(string.Format("SELECT id, {0} || ' (' || (CASE WHEN region_type=1 THEN '{1}' WHEN region_type=2 THEN '{2}' WHEN region_type=3 THEN '{3}' WHEN region_type=4 THEN '{4}' END) || ')' as region_name FROM regions ORDER BY {0}", GetNameColumnByLng(lng_id), GetRegionType(lng_id, 1), GetRegionType(lng_id, 2), GetRegionType(lng_id, 3), GetRegionType(lng_id, 4)));
 
             DataRow newRowRegionsDT = RegionsDT.NewRow();
             newRowRegionsDT["id"] = 0;
@@ -198,7 +198,7 @@ namespace MDLocationDictionary
             { 
                 WHEREParameters.Add(new WHEREParameter()
                 {
-                    Key = string.Format("locations.{0}", GetRegionColumnByLng(lng_id)),
+                    Key = string.Format("locations.{0}", GetNameColumnByLng(lng_id)),
                     Value = string.Format("'{0}%'", EscapeSqlLiteral(location)),
                     Where_operator = "LIKE"
                 });
