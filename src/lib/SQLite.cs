@@ -27,11 +27,11 @@ namespace MDLocationDictionary.lib
         /// <summary>
         /// Получение всех данных по определенной таблице из базы
         /// </summary>
-        /// <param name="databasename">Имя таблицы в базе</param>
+        /// <param name="tablename">Имя таблицы в базе</param>
         /// <returns></returns>
-        public DataTable FetchAll(string databasename)
+        public DataTable FetchAll(string tablename)
         {
-            return this.FetchAll(databasename, "", "");
+            return this.FetchAll(tablename, "", "");
         }
 
         /// <summary>
@@ -42,7 +42,6 @@ namespace MDLocationDictionary.lib
         public DataTable Fetch(string query_string)
         {
             DataTable rezult = new DataTable();
-            string query = query_string;
             ConnectionState initialState = ConnectionState.Closed;
             using (SQLiteConnection connection = new SQLiteConnection(ConnectionString))
             {
@@ -53,7 +52,7 @@ namespace MDLocationDictionary.lib
                     if (connection.State == ConnectionState.Closed)
                         connection.Open();
                     // создаем объект SqlCommand
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    SQLiteCommand command = new SQLiteCommand(query_string, connection);
                     // создаем объект SqlDataAdapter и передаем в него SqlCommand 
                     SQLiteDataAdapter adapter = new SQLiteDataAdapter(command);
                     // заполняем DataSet предварительно созданного запроса
@@ -77,26 +76,26 @@ namespace MDLocationDictionary.lib
         /// <summary>
         /// Получение определенных данных по определенной таблице из базы
         /// </summary>
-        /// <param name="databasename">Имя таблицы в базе</param>
+        /// <param name="tablename">Имя таблицы в базе</param>
         /// <param name="where">Параметры выборки</param>
         /// <returns></returns>
-        public DataTable FetchAll(string databasename, string where)
+        public DataTable FetchAll(string tablename, string where)
         {
-            return this.FetchAll(databasename, where, "");
+            return this.FetchAll(tablename, where, "");
         }
 
         /// <summary>
         /// Получение определенных данных по определенной таблице из базы
         /// </summary>
-        /// <param name="databasename">Имя таблицы в базе</param>
+        /// <param name="tablename">Имя таблицы в базе</param>
         /// <param name="where">Параметры выборки</param>
         /// <param name="etc">Дополнительные параметры</param>
         /// <returns></returns>
-        public DataTable FetchAll(string databasename, string where, string etc)
+        public DataTable FetchAll(string tablename, string where, string etc)
         {
             DataTable rezult = new DataTable();
             // Запрос
-            string query = string.Format("SELECT * FROM {0} {1} {2}", databasename, where, etc);
+            string query = string.Format("SELECT * FROM {0} {1} {2}", tablename, where, etc);
             ConnectionState initialState = ConnectionState.Closed;
             using (SQLiteConnection connection = new SQLiteConnection(ConnectionString))
             {
@@ -131,35 +130,35 @@ namespace MDLocationDictionary.lib
         /// <summary>
         /// Получение определенных данных по определенной таблице из базы
         /// </summary>
-        /// <param name="databasename">Имя таблицы</param>
+        /// <param name="tablename">Имя таблицы</param>
         /// <param name="columns">Столбцы в таблице</param>
         /// <returns></returns>
-        public DataTable FetchByColumn(string databasename, string[] columns)
+        public DataTable FetchByColumn(string tablename, string[] columns)
         {
-            return this.FetchByColumn(databasename, columns, "", "");
+            return this.FetchByColumn(tablename, columns, "", "");
         }
 
         /// <summary>
         /// Получение определенных данных по определенной таблице из базы
         /// </summary>
-        /// <param name="databasename">Имя таблицы в базе</param>
+        /// <param name="tablename">Имя таблицы в базе</param>
         /// <param name="columns">Столбцы в таблице</param>
         /// <param name="where">Условия запроса к базе данных</param>
         /// <returns></returns>
-        public DataTable FetchByColumn(string databasename, string[] columns, string where)
+        public DataTable FetchByColumn(string tablename, string[] columns, string where)
         {
-            return this.FetchByColumn(databasename, columns, where, "");
+            return this.FetchByColumn(tablename, columns, where, "");
         }
 
         /// <summary>
         /// Получение определенных данных по определенной таблице из базы
         /// </summary>
-        /// <param name="databasename">Имя таблицы в базе</param>
+        /// <param name="tablename">Имя таблицы в базе</param>
         /// <param name="columns">Столбцы в таблице</param>
         /// <param name="where">Условия запроса к базе данных</param>
         /// <param name="etc">Дополнительные параметры</param>
         /// <returns></returns>
-        public DataTable FetchByColumn(string databasename, string[] columns, string where, string etc)
+        public DataTable FetchByColumn(string tablename, string[] columns, string where, string etc)
         {
             DataTable rezult = new DataTable();
             string names = string.Empty;
@@ -180,7 +179,7 @@ namespace MDLocationDictionary.lib
                 }
             }
             // создание запроса к базе данных
-            string query = string.Format("SELECT {0} FROM {1} {2} {3}", names, databasename, where, etc);
+            string query = string.Format("SELECT {0} FROM {1} {2} {3}", names, tablename, where, etc);
             ConnectionState initialState = ConnectionState.Closed;
             using (SQLiteConnection connection = new SQLiteConnection(ConnectionString))
             {
