@@ -155,10 +155,10 @@ namespace MDLocationDictionary
         /*------------------------------------------*/
         private void dataGridViewIdioticNames_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            var DataGridView = ((DataGridView)sender);
+            var dataGridView = (DataGridView)sender;
             // номер ставится только при его изменении: иначе таблица перерисовывается без конца
-            if (!(e.RowIndex + 1).ToString().Equals(DataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value))
-                DataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value = (e.RowIndex + 1).ToString();
+            if (!(e.RowIndex + 1).ToString().Equals(dataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value))
+                dataGridView.Rows[e.RowIndex].Cells["ColumnNr"].Value = (e.RowIndex + 1).ToString();
         }
 
         protected override void Dispose(bool disposing)

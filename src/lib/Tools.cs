@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MDLocationDictionary.lib;
 
 namespace MDLocationDictionary.lib
 {
