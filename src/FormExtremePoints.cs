@@ -124,7 +124,7 @@ namespace MDLocationDictionary
 
 			this.dataGridViewExtremePoints.DataSource = this.GetExtremePoints();
 
-            // Change settings of data view (facility)
+            // Change settings of data view
             tools.ViewTools.ChangeDataGridViewColumnSettings(this.dataGridViewExtremePoints, results_columns_settings);
 
 			this.statusBarPanelExtremePointsCount.Text = this.dataGridViewExtremePoints.RowCount.ToString();
